@@ -1,4 +1,3 @@
-using UnityEngine;
 using UnityEngine.Scripting;
 #pragma warning disable 219, 414
 namespace Unity.VisualScripting.Generated.Aot

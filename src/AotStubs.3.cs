@@ -1,8 +1,3 @@
-using System;
-using Unity.VisualScripting;
-using UnityEngine;
-using UnityEngine.Scripting;
-
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

@@ -1,12 +1,5 @@
-using System;
 using System.Reflection;
-using System.Reflection.Emit;
-using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.SceneManagement;
-using Unity.VisualScripting;
-using System.Linq.Expressions;
-using UnityEngine.UI;
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

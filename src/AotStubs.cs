@@ -1,8 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using Unity.VisualScripting;
-using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

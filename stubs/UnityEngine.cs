@@ -46,15 +46,3 @@ namespace UnityEngine.Scripting
 	{
 	}
 }
-
-namespace UnityEngine.Rendering
-{
-}
-
-namespace UnityEngine.SceneManagement
-{
-}
-
-namespace UnityEngine.UI
-{
-}

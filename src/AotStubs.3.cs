@@ -25,14 +25,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // StaticFunctionInvoker with exactly these three type arguments. Without it, a graph
             // node that builds the invoker at runtime on a platform without JIT would find no
             // compiled code for it.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because the operator is static and has no instance. c0 and c1 fix
             // the argument types the call is bound with.
-            t.Invoke(null, c0, c1);
+            invoker.Invoke(null, c0, c1);
 
             // Calling with only a target reaches a different Invoke overload, so that overload is
             // kept for this closed type as well.
-            t.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality is its own operator method, so keeping == does not keep !=.
@@ -46,10 +46,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // graph testing "is not null" depends on this operator rather than on a negated ==.
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
 
-            t.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The implicit bool conversion is what a graph uses to test whether an object reference is
@@ -67,13 +67,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth test needs two type arguments, one operand and the bool result.
             // StaticFunctionInvoker with these arguments is a separate closed type from the
             // three-argument comparison invoker, so it needs its own reference.
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The target is null because the conversion operator is static. The single argument
             // sets the operand type.
-            t.Invoke(null, c0);
+            invoker.Invoke(null, c0);
             // The target-only call keeps the other Invoke overload for the one-operand invoker,
             // matching the comparison stubs.
-            t.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This has the same shape as the sprite animator equality stub. One stub per listed type
@@ -87,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Inequality()
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The style sheet stubs repeat the conversion, equality and inequality trio. Each of the
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The sub mesh types are listed apart from the text component. A graph reaches the
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The text component trio follows the same rules. For two null operands, == gives true, !=
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Equality()
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The timeline settings types get the same trio, because their operators also resolve to
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TimelinePreferences_op_Equality()
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TimelinePreferences_op_Inequality()
@@ -275,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TimelineProjectSettings_op_Implicit()
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TimelineProjectSettings_op_Equality()
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void TimelineProjectSettings_op_Inequality()
@@ -307,9 +307,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Visual Scripting's own listener and base types are covered too, since graphs can compare
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The scriptable object variants follow the same rules. Assets as well as scene components
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Equality()
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The interface components each get the conversion, equality and inequality stubs. The
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Button_op_Equality()
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Button_op_Inequality()
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Dropdown_op_Equality()
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Dropdown_op_Inequality()
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Graphic_op_Implicit()
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Graphic_op_Equality()
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Graphic_op_Inequality()
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Image_op_Implicit()
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Image_op_Equality()
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Image_op_Inequality()
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit()
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_InputField_op_Equality()
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_InputField_op_Inequality()
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The layout components follow the same three-stub pattern.
@@ -652,9 +652,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c0 = null;
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 == c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c1 = null;
             bool r = c0 != c1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0, c1);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0, c1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The canvas scaler has the conversion stub here, and it is kept independently of any
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // For a null reference this gives false, the same as every other conversion stub.
             bool r = (bool)c0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, c0);
-            t.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c0);
+            invoker.Invoke(null);
         }
     }
 }

@@ -27,13 +27,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // makes the ahead-of-time compiler emit native code for that instantiation. An AOT
             // build cannot generate code for a generic instantiation at runtime, so an invoker
             // built on demand for this signature would have no code to run unless it appears here.
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The call passes the operand explicitly so that this Invoke overload is instantiated
             // for the closed type. Its result is discarded like the operator results above.
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
+            invoker.Invoke(null, a);
             // The argument-free overload is referenced as well. Removing either call leaves that
             // overload of the instantiation without generated code.
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoker takes two UnityEngine.Object parameters and a bool result, matching the
             // binary operator's signature. Changing the type arguments would preserve a different
             // instantiation from the one this operator needs.
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -168,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -436,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             _ = (bool)a;
 
-            var _Implicit_Invoker_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _Implicit_Invoker_Object_bool__2.Invoke(null, a);
-            _Implicit_Invoker_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a == b;
 
-            var _Equality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Equality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             _ = a != b;
 
-            var _Inequality_Invoker_Object_Object_bool__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null, a, b);
-            _Inequality_Invoker_Object_Object_bool__2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
     }
 }
